@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 
-using BaseReference;
-using RequestLn2ej;
 using Console_prParseReestrFile.ServiceFSS;
-using CryptoPro.Sharpei;
-using CryptoPro.Sharpei.Xml;
 
 
 namespace Console_prParseReestrFile

@@ -8,9 +8,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.Xml.XPath;
-using CryptoPro.Security.Cryptography.Xml;
-using CryptoPro.Security.Cryptography.X509Certificates;
-using CryptoPro.Security.Cryptography;
 
 
 
